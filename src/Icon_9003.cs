@@ -1,0 +1,76 @@
+using System;
+using UnityEngine;
+[Serializable]
+public class Icon_9003 : MonoBehaviour
+{
+	/// <summary>
+	/// Static, so every copy of this entry shares one value. Buy sets it to 1 and Sell sets it to
+	/// 0, and each change is saved under "Icon_9003".
+	/// </summary>
+	[NonSerialized]
+	public static int cr;
+	public GameObject Icon_9003_1;
+	public int Price;
+	public GameObject NoEnoughCoins;
+
+	// Use this for initialization
+	public virtual void Start ()
+	{
+	}
+	
+	// Update is called once per frame
+	public virtual void Update ()
+	{
+		// This only turns the owned marker on. Hiding it is left to Sell.
+		if (cr == 1) {
+			Icon_9003_1.SetActive (true);
+		}
+	}
+	
+	public virtual void Buy ()
+	{
+		// The whole purchase is skipped once the card is owned, so buying twice never charges
+		// twice.
+		if (cr == 0) {
+			if (Global.coins < Price)
+				NoEnoughCoins.SetActive (true);
+			// Coins drop only when they fully cover Price. For example, 500 coins with Price 300
+			// leaves 200.
+			if (Global.coins >= Price) {
+				Global.coins -= Price;
+				PlayerPrefs.SetInt ("coins", Global.coins);
+				cr = 1;
+				PlayerPrefs.SetInt ("Icon_9003", cr);
+				Icon_9003_1.SetActive (true);
+			}
+		}
+	}
+
+	public virtual void Select ()
+	{
+		PlayerDatabase_0.ActiveCard = 9003;
+		PlayerPrefs.SetInt ("ActiveCard", PlayerDatabase_0.ActiveCard);
+	}
+
+	public virtual void Sell ()
+	{
+		if (cr == 1) {
+			cr = 0;
+			PlayerPrefs.SetInt ("Icon_9003", cr);
+			Global.coins += Price;
+			PlayerPrefs.SetInt ("coins", Global.coins);
+			Icon_9003_1.SetActive (false);
+			// A sold card must not stay active, so the active card and overall are reset to 0.
+			if (PlayerDatabase_0.ActiveCard == 9003) {
+				Global.overall = 0;
+				PlayerPrefs.SetInt ("overall", Global.overall);
+				PlayerDatabase_0.ActiveCard = 0;
+				PlayerPrefs.SetInt ("ActiveCard", PlayerDatabase_0.ActiveCard);
+			}
+		}
+	}
+
+	public virtual void Main ()
+	{
+	}
+}

@@ -1,0 +1,77 @@
+using UnityEngine;
+
+[System.Serializable]
+
+
+public class TOTW_4 : MonoBehaviour {
+	
+	// Ownership
+	public static int du;
+	
+	// Items
+	public GameObject TOTW_4_0;
+	public GameObject TOTW_4_1;
+	
+	// Pricing / Notifications
+	public int Price;
+	public GameObject NoEnoughCoins;
+	
+	public virtual void Start () {
+
+	}
+	
+	public virtual void Update () {
+		
+		// Ownership check
+		if (du == 0) {
+		TOTW_4_0.SetActive(true);
+		TOTW_4_1.SetActive(false);}
+		if (du == 1) {
+		TOTW_4_0.SetActive(false);
+        TOTW_4_1.SetActive(true);}
+	}
+	
+	public virtual void Buy () {
+		
+		if (du == 0) {
+			// Both checks read the balance before it changes, so only one runs: with Price 100, 99
+			// coins shows the notice and 100 coins buys, leaving 0.
+			if (Global.coins < Price) NoEnoughCoins.SetActive(true);
+			
+			if (Global.coins >= Price){
+			Global.coins = Global.coins - Price;
+			PlayerPrefs.SetInt("coins", Global.coins);
+			du = 1;
+			PlayerPrefs.SetInt("TOTW_4", du);
+			TOTW_4_1.SetActive(true);}
+		
+		}
+	}
+	
+	public virtual void Select () {
+	
+			PlayerDatabase_0.ActiveCard = 3504;
+			PlayerPrefs.SetInt("ActiveCard", PlayerDatabase_0.ActiveCard);
+	
+	}
+	
+	public virtual void Sell () {
+		
+		if (du == 1) {
+			
+			du = 0;
+			PlayerPrefs.SetInt("TOTW_4", du);
+			Global.coins = Global.coins + Price;
+			PlayerPrefs.SetInt("coins", Global.coins);
+			TOTW_4_1.SetActive(false);
+			
+			// Selling the active card also resets overall and the active card to 0 and saves both.
+			if (PlayerDatabase_0.ActiveCard == 3504) {
+				Global.overall = 0;
+				PlayerPrefs.SetInt("overall", Global.overall);
+				PlayerDatabase_0.ActiveCard = 0;
+				PlayerPrefs.SetInt("ActiveCard", PlayerDatabase_0.ActiveCard);
+			}
+		}
+	}
+}
