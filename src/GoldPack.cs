@@ -530,13 +530,13 @@ public class GoldPack : MonoBehaviour
         //-------------------------------//
         if (RandomNumbers == 186) {
             hero_0.SetActive(true);
-            if (Hero_0.cl == 0) hero_0_Add.SetActive(true);
+            if (Hero_0.hero_0 == 0) hero_0_Add.SetActive(true);
         }
 
         if (RandomNumbers == 187) {
             hero_1.SetActive(true);
 
-            if (Hero_1.cm == 0)
+            if (Hero_1.hero_1 == 0)
                 hero_1_Add.SetActive(true);
         }
 
@@ -544,23 +544,23 @@ public class GoldPack : MonoBehaviour
 
         if (RandomNumbers == 188) {
             halloween_1.SetActive(true);
-            if (Halloween_1.ch == 0) halloween_1_Add.SetActive(true);
+            if (Halloween_1.halloween_1 == 0) halloween_1_Add.SetActive(true);
         }
 
         if (RandomNumbers == 189) {
             halloween_2.SetActive(true);
-            if (Halloween_2.ci == 0) halloween_2_Add.SetActive(true);
+            if (Halloween_2.halloween_2 == 0) halloween_2_Add.SetActive(true);
         }
 
         if (RandomNumbers == 190) {
             halloween_3.SetActive(true);
-            if (Halloween_3.cj == 0)
+            if (Halloween_3.halloween_3 == 0)
                 halloween_3_Add.SetActive(true);
         }
 
         if (RandomNumbers == 191) {
             halloween_4.SetActive(true);
-            if (Halloween_4.ck == 0)
+            if (Halloween_4.halloween_4 == 0)
                 halloween_4_Add.SetActive(true);
         }
 
@@ -812,17 +812,17 @@ public class GoldPack : MonoBehaviour
             // These icons at values 176–180 exist only in the icon pack. The three icons after
             // them use values 181–183 here but 179–181 in the standard pack.
             icon_9000.SetActive(true);
-            if (Icon_9000.co == 0) icon_9000_Add.SetActive(true);
+            if (Icon_9000.icon_9000 == 0) icon_9000_Add.SetActive(true);
         }
         if (RandomNumbers == 177) {
             icon_9001.SetActive(true);
-            if (Icon_9001.cp == 0) icon_9001_Add.SetActive(true);
+            if (Icon_9001.icon_9001 == 0) icon_9001_Add.SetActive(true);
         }
 
 
         if (RandomNumbers == 178) {
             icon_9002.SetActive(true);
-            if (Icon_9002.cq == 0) icon_9002_Add.SetActive(true);
+            if (Icon_9002.icon_9002 == 0) icon_9002_Add.SetActive(true);
         }
 
 
