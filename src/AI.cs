@@ -255,8 +255,7 @@ public class AI : MonoBehaviour {
 	}
 
 	/// <summary>
-	/// The win branch reuses WorldClass_01_Win, since the class has no separate Icon_01 win object;
-	/// Icon_02_Win is never activated here.
+	/// The win branch shows Icon_02_Win, the icon tier's win popup.
 	/// </summary>
 	public void PlayIcon_01 (){
 		if (Global.overall == 0)
@@ -268,7 +267,7 @@ public class AI : MonoBehaviour {
 			if (Global.overall >= 96) {
 				Global.coins += 50;
 				PlayerPrefs.SetInt ("coins", Global.coins);
-				WorldClass_01_Win.SetActive (true);
+				Icon_02_Win.SetActive (true);
 				wins += 1;
 				PlayerPrefs.SetInt ("wins", wins);
 				}

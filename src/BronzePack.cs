@@ -92,10 +92,9 @@ public class BronzePack : MonoBehaviour {
 	}
 	
 	public virtual void  Open (){			
-		// Random.Range with int arguments excludes the upper bound, so this yields 0 to 25. The
-		// value 0 matches no branch below, so about 1 roll in 26 shows no card even though the
-		// price has already been taken.
-		RandomNumbers = UnityEngine.Random.Range (0, 26);
+		// Random.Range with int arguments excludes the upper bound, so this yields 1 to 25, one
+		// value for each card below, each 1 roll in 25.
+		RandomNumbers = UnityEngine.Random.Range (1, 26);
 		//************** Poland Cards **************	
 		if (RandomNumbers == 1) {
 			poland_0.SetActive (true);

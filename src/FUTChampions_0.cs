@@ -127,7 +127,7 @@ public class FUTChampions_0 : MonoBehaviour {
 		if (Own_RandomNumber == yes)
 			RandomNumbers = RandomNumbers;
 		else
-			RandomNumbers = UnityEngine.Random.Range (0, 25);
+			RandomNumbers = UnityEngine.Random.Range (1, 25);
 			
 		//************** TOTW Cards **************	
 		if (RandomNumbers == 1) {

@@ -62,7 +62,7 @@ public class FreePack_0 : MonoBehaviour {
 		if (Own_RandomNumber == yes)
 			RandomNumbers = RandomNumbers;
 		else
-			RandomNumbers = UnityEngine.Random.Range (0, 13);
+			RandomNumbers = UnityEngine.Random.Range (1, 13);
 			
 		//************** Poland Cards **************	
 		if (RandomNumbers > 0 && RandomNumbers <= 3) {

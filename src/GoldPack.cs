@@ -20,7 +20,7 @@ public class GoldPack : MonoBehaviour
     /// <summary>
     /// Draw result, which stays readable after an open. Each Open method overwrites it unless
     /// Own_RandomNumber is set. Its meaning depends on the pack: the standard pack uses 0–191, the
-    /// icon pack 0–183 and the mega pack 0–118.
+    /// icon pack 0–183 and the mega pack 0–114.
     /// </summary>
     public int RandomNumbers;
     /// <summary>
@@ -893,14 +893,14 @@ public class GoldPack : MonoBehaviour
     // Main function
     public virtual void Open_MegaGoldPremium()
     {
-        // Mega draw over 119 values, because the int Random.Range excludes its upper bound. The
+        // Mega draw over 115 values, because the int Random.Range excludes its upper bound. The
         // basic ranges are narrower than in the standard pack, so each single-value card weighs
-        // more here: 1/119 is about 0.84%, against 0.52%. For example, poland_5 covers 0–10, which
-        // is 11 values or about 9.2%.
+        // more here: 1/115 is about 0.87%, against 0.52%. For example, poland_5 covers 0–10, which
+        // is 11 values or about 9.6%.
         if (Own_RandomNumber == true)
             RandomNumbers = RandomNumbers;
         else
-            RandomNumbers = Random.Range(0, 119); // Count from 0 to 118 = 119 values
+            RandomNumbers = Random.Range(0, 115); // Count from 0 to 114 = 115 values
 
         // Basic Gold Cards
         if (RandomNumbers <= 10)
@@ -986,7 +986,7 @@ public class GoldPack : MonoBehaviour
         if (RandomNumbers > 37 && RandomNumbers <= 50)
         {
             // In the mega pack England has two heavy cards. england_37 gets 38–50, which is 13
-            // values or about 10.9%, and england_38 gets 51–62, which is 12 values.
+            // values or about 11.3%, and england_38 gets 51–62, which is 12 values.
             england_37.SetActive(true);
             if (England_37.aw == 0) england_37_Add.SetActive(true);
         }
@@ -1007,7 +1007,7 @@ public class GoldPack : MonoBehaviour
 
         if (RandomNumbers > 63 && RandomNumbers <= 75)
         {
-            // portugal_45 shrinks here to 64–75, 12 values or about 10.1%, against about 20.3% in
+            // portugal_45 shrinks here to 64–75, 12 values or about 10.4%, against about 20.3% in
             // the standard pack.
             portugal_45.SetActive(true);
             if (Portugal_45.cd == 0) portugal_45_Add.SetActive(true);

@@ -48,7 +48,7 @@ public class Icon_9008 : MonoBehaviour
 
 	public virtual void Select ()
 	{
-		PlayerDatabase_0.ActiveCard = 9007;
+		PlayerDatabase_0.ActiveCard = 9008;
 		PlayerPrefs.SetInt ("ActiveCard", PlayerDatabase_0.ActiveCard);
 	}
 
@@ -62,7 +62,7 @@ public class Icon_9008 : MonoBehaviour
 			Global.coins += Price;
 			PlayerPrefs.SetInt ("coins", Global.coins);
 			Icon_9008_1.SetActive (false);
-			if (PlayerDatabase_0.ActiveCard == 9007) {
+			if (PlayerDatabase_0.ActiveCard == 9008) {
 				Global.overall = 0;
 				PlayerPrefs.SetInt ("overall", Global.overall);
 				PlayerDatabase_0.ActiveCard = 0;
