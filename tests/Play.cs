@@ -24,7 +24,7 @@ public sealed class Play
 
     public Play(string save = "", string saveFile = null)
     {
-        SaveFile = saveFile ?? Path.GetTempFileName();
+        SaveFile = saveFile ?? Path.Combine(Path.GetTempPath(), "playerprefs-tests.txt");
         if (saveFile == null) File.WriteAllText(SaveFile, save.Replace(' ', '\n'));
         foreach (var type in typeof(Global).Assembly.GetTypes())
         {
