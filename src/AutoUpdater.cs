@@ -28,7 +28,7 @@ public class AutoUpdater : MonoBehaviour
 		float latestVersionFloat = 3.14159f;
 		
 		//try to convert the string to a float	
-		latestVersionFloat = float.Parse(latestVersionString);
+		latestVersionFloat = float.Parse(latestVersionString, System.Globalization.CultureInfo.InvariantCulture);
 		
 		// Equal versions count as current; only a strictly greater remote number shows the alert.
 		if(latestVersionFloat <= thisVersionFloat)

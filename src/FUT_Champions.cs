@@ -21,9 +21,9 @@ public class FUT_Champions : MonoBehaviour {
 	public GameObject NoAccess;
 
 	void Update (){
-		// Reloaded every frame, so a value saved elsewhere takes effect at once; a change not yet
-		// saved to PlayerPrefs is overwritten.
-		Rank_System.experience = PlayerPrefs.GetInt("experience");
+		// Reloaded every frame, so a value saved elsewhere takes effect at once; once a value is
+		// saved, a change not yet saved to PlayerPrefs is overwritten.
+		Rank_System.experience = PlayerPrefs.GetInt("experience", Rank_System.experience);
 	}
 			//--BRONZE AI SCRIPT--//
 			public void Play_AI_Bronze () {

@@ -149,9 +149,8 @@ public class PlayerDatabase_0 : UnityEngine.MonoBehaviour
     }
 
     /// <summary>
-    /// Card objects are only ever switched on here, never off, except the empty slot. If the player
-    /// picks a different card while this component is live, the earlier card stays active unless
-    /// other code hides it. When several components call this, the last one to match an id sets the
+    /// Each card object is on only while its id is stored, so picking a different card hides the
+    /// earlier one. When several components call this, the last one to match an id sets the
     /// rating.
     /// </summary>
     public virtual void ShowCards()
@@ -159,9 +158,8 @@ public class PlayerDatabase_0 : UnityEngine.MonoBehaviour
         // GetInt gives 0 when the key is missing, which selects the empty slot below.
         ActiveCard = UnityEngine.PlayerPrefs.GetInt("ActiveCard");
 
-		// The empty slot is the only object both turned on and turned off, so it is hidden as soon
-		// as any nonzero id is stored, including ids this component has no card for, such as icon
-		// ids 9000 and up.
+		// The empty slot is hidden as soon as any nonzero id is stored, including ids this
+		// component has no card for, such as icon ids 9000 and up.
 		if (ActiveCard == 0)
 			Empty_card.SetActive(true);
 		else
@@ -179,6 +177,7 @@ public class PlayerDatabase_0 : UnityEngine.MonoBehaviour
             // This writes the same value again on every frame the card stays picked.
             UnityEngine.PlayerPrefs.SetInt("overall", Global.overall);
         }
+        else Poland0_card.SetActive(false);
 
         if (ActiveCard == 2)
         {
@@ -186,6 +185,7 @@ public class PlayerDatabase_0 : UnityEngine.MonoBehaviour
             Global.overall = 64;
             UnityEngine.PlayerPrefs.SetInt("overall", Global.overall);
         }
+        else Poland1_card.SetActive(false);
 
         if (ActiveCard == 3)
         {
@@ -193,6 +193,7 @@ public class PlayerDatabase_0 : UnityEngine.MonoBehaviour
             Global.overall = 67;
             UnityEngine.PlayerPrefs.SetInt("overall", Global.overall);
         }
+        else Poland2_card.SetActive(false);
 
         if (ActiveCard == 4)
         {
@@ -200,6 +201,7 @@ public class PlayerDatabase_0 : UnityEngine.MonoBehaviour
             Global.overall = 70;
             UnityEngine.PlayerPrefs.SetInt("overall", Global.overall);
         }
+        else Poland3_card.SetActive(false);
 
         if (ActiveCard == 5)
         {
@@ -207,6 +209,7 @@ public class PlayerDatabase_0 : UnityEngine.MonoBehaviour
             Global.overall = 72;
             UnityEngine.PlayerPrefs.SetInt("overall", Global.overall);
         }
+        else Poland4_card.SetActive(false);
 
         if (ActiveCard == 6)
         {
@@ -214,6 +217,7 @@ public class PlayerDatabase_0 : UnityEngine.MonoBehaviour
             Global.overall = 76;
             UnityEngine.PlayerPrefs.SetInt("overall", Global.overall);
         }
+        else Poland5_card.SetActive(false);
 
         if (ActiveCard == 7)
         {
@@ -221,6 +225,7 @@ public class PlayerDatabase_0 : UnityEngine.MonoBehaviour
             Global.overall = 85;
             UnityEngine.PlayerPrefs.SetInt("overall", Global.overall);
         }
+        else Poland6_card.SetActive(false);
 
         if (ActiveCard == 8)
         {
@@ -228,6 +233,7 @@ public class PlayerDatabase_0 : UnityEngine.MonoBehaviour
             Global.overall = 91;
             UnityEngine.PlayerPrefs.SetInt("overall", Global.overall);
         }
+        else Poland7_card.SetActive(false);
 
         if (ActiveCard == 9)
         {
@@ -235,6 +241,7 @@ public class PlayerDatabase_0 : UnityEngine.MonoBehaviour
             Global.overall = 55;
             UnityEngine.PlayerPrefs.SetInt("overall", Global.overall);
         }
+        else Germany8_card.SetActive(false);
 
         if (ActiveCard == 10)
         {
@@ -242,6 +249,7 @@ public class PlayerDatabase_0 : UnityEngine.MonoBehaviour
             Global.overall = 63;
             UnityEngine.PlayerPrefs.SetInt("overall", Global.overall);
         }
+        else Germany9_card.SetActive(false);
 
         if (ActiveCard == 11)
         {
@@ -249,6 +257,7 @@ public class PlayerDatabase_0 : UnityEngine.MonoBehaviour
             Global.overall = 65;
             UnityEngine.PlayerPrefs.SetInt("overall", Global.overall);
         }
+        else Germany10_card.SetActive(false);
 
         if (ActiveCard == 12)
         {
@@ -256,6 +265,7 @@ public class PlayerDatabase_0 : UnityEngine.MonoBehaviour
             Global.overall = 73;
             UnityEngine.PlayerPrefs.SetInt("overall", Global.overall);
         }
+        else Germany11_card.SetActive(false);
 
         if (ActiveCard == 13)
         {
@@ -263,6 +273,7 @@ public class PlayerDatabase_0 : UnityEngine.MonoBehaviour
             Global.overall = 74;
             UnityEngine.PlayerPrefs.SetInt("overall", Global.overall);
         }
+        else Germany12_card.SetActive(false);
 
         if (ActiveCard == 14)
         {
@@ -270,6 +281,7 @@ public class PlayerDatabase_0 : UnityEngine.MonoBehaviour
             Global.overall = 75;
             UnityEngine.PlayerPrefs.SetInt("overall", Global.overall);
         }
+        else Germany13_card.SetActive(false);
 
         if (ActiveCard == 15)
         {
@@ -277,6 +289,7 @@ public class PlayerDatabase_0 : UnityEngine.MonoBehaviour
             Global.overall = 86;
             UnityEngine.PlayerPrefs.SetInt("overall", Global.overall);
         }
+        else Germany14_card.SetActive(false);
 
         if (ActiveCard == 16)
         {
@@ -284,6 +297,7 @@ public class PlayerDatabase_0 : UnityEngine.MonoBehaviour
             Global.overall = 92;
             UnityEngine.PlayerPrefs.SetInt("overall", Global.overall);
         }
+        else Germany15_card.SetActive(false);
 
         if (ActiveCard == 17)
         {
@@ -291,6 +305,7 @@ public class PlayerDatabase_0 : UnityEngine.MonoBehaviour
             Global.overall = 59;
             UnityEngine.PlayerPrefs.SetInt("overall", Global.overall);
         }
+        else Spain16_card.SetActive(false);
 
         if (ActiveCard == 18)
         {
@@ -298,6 +313,7 @@ public class PlayerDatabase_0 : UnityEngine.MonoBehaviour
             Global.overall = 64;
             UnityEngine.PlayerPrefs.SetInt("overall", Global.overall);
         }
+        else Spain17_card.SetActive(false);
 
         if (ActiveCard == 19)
         {
@@ -305,6 +321,7 @@ public class PlayerDatabase_0 : UnityEngine.MonoBehaviour
             Global.overall = 67;
             UnityEngine.PlayerPrefs.SetInt("overall", Global.overall);
         }
+        else Spain18_card.SetActive(false);
 
         if (ActiveCard == 20)
         {
@@ -312,6 +329,7 @@ public class PlayerDatabase_0 : UnityEngine.MonoBehaviour
             Global.overall = 72;
             UnityEngine.PlayerPrefs.SetInt("overall", Global.overall);
         }
+        else Spain19_card.SetActive(false);
 
         if (ActiveCard == 21)
         {
@@ -319,6 +337,7 @@ public class PlayerDatabase_0 : UnityEngine.MonoBehaviour
             Global.overall = 73;
             UnityEngine.PlayerPrefs.SetInt("overall", Global.overall);
         }
+        else Spain20_card.SetActive(false);
 
         if (ActiveCard == 22)
         {
@@ -326,6 +345,7 @@ public class PlayerDatabase_0 : UnityEngine.MonoBehaviour
             Global.overall = 84;
             UnityEngine.PlayerPrefs.SetInt("overall", Global.overall);
         }
+        else Spain21_card.SetActive(false);
 
         if (ActiveCard == 23)
         {
@@ -333,6 +353,7 @@ public class PlayerDatabase_0 : UnityEngine.MonoBehaviour
             Global.overall = 86;
             UnityEngine.PlayerPrefs.SetInt("overall", Global.overall);
         }
+        else Spain22_card.SetActive(false);
 
         if (ActiveCard == 24)
         {
@@ -340,6 +361,7 @@ public class PlayerDatabase_0 : UnityEngine.MonoBehaviour
             Global.overall = 90;
             UnityEngine.PlayerPrefs.SetInt("overall", Global.overall);
         }
+        else Spain23_card.SetActive(false);
 
         if (ActiveCard == 25)
         {
@@ -347,6 +369,7 @@ public class PlayerDatabase_0 : UnityEngine.MonoBehaviour
             Global.overall = 55;
             UnityEngine.PlayerPrefs.SetInt("overall", Global.overall);
         }
+        else Argentina24_card.SetActive(false);
 
         if (ActiveCard == 26)
         {
@@ -354,6 +377,7 @@ public class PlayerDatabase_0 : UnityEngine.MonoBehaviour
             Global.overall = 64;
             UnityEngine.PlayerPrefs.SetInt("overall", Global.overall);
         }
+        else Argentina25_card.SetActive(false);
 
         if (ActiveCard == 27)
         {
@@ -361,6 +385,7 @@ public class PlayerDatabase_0 : UnityEngine.MonoBehaviour
             Global.overall = 71;
             UnityEngine.PlayerPrefs.SetInt("overall", Global.overall);
         }
+        else Argentina26_card.SetActive(false);
 
         if (ActiveCard == 28)
         {
@@ -368,6 +393,7 @@ public class PlayerDatabase_0 : UnityEngine.MonoBehaviour
             Global.overall = 72;
             UnityEngine.PlayerPrefs.SetInt("overall", Global.overall);
         }
+        else Argentina27_card.SetActive(false);
 
         if (ActiveCard == 29)
         {
@@ -375,6 +401,7 @@ public class PlayerDatabase_0 : UnityEngine.MonoBehaviour
             Global.overall = 74;
             UnityEngine.PlayerPrefs.SetInt("overall", Global.overall);
         }
+        else Argentina28_card.SetActive(false);
 
         if (ActiveCard == 30)
         {
@@ -382,6 +409,7 @@ public class PlayerDatabase_0 : UnityEngine.MonoBehaviour
             Global.overall = 88;
             UnityEngine.PlayerPrefs.SetInt("overall", Global.overall);
         }
+        else Argentina29_card.SetActive(false);
 
         if (ActiveCard == 31)
         {
@@ -389,6 +417,7 @@ public class PlayerDatabase_0 : UnityEngine.MonoBehaviour
             Global.overall = 89;
             UnityEngine.PlayerPrefs.SetInt("overall", Global.overall);
         }
+        else Argentina30_card.SetActive(false);
 
         if (ActiveCard == 32)
         {
@@ -396,6 +425,7 @@ public class PlayerDatabase_0 : UnityEngine.MonoBehaviour
             Global.overall = 93;
             UnityEngine.PlayerPrefs.SetInt("overall", Global.overall);
         }
+        else Argentina31_card.SetActive(false);
 
         if (ActiveCard == 33)
         {
@@ -403,6 +433,7 @@ public class PlayerDatabase_0 : UnityEngine.MonoBehaviour
             Global.overall = 61;
             UnityEngine.PlayerPrefs.SetInt("overall", Global.overall);
         }
+        else England32_card.SetActive(false);
 
         if (ActiveCard == 34)
         {
@@ -410,6 +441,7 @@ public class PlayerDatabase_0 : UnityEngine.MonoBehaviour
             Global.overall = 63;
             UnityEngine.PlayerPrefs.SetInt("overall", Global.overall);
         }
+        else England33_card.SetActive(false);
 
         if (ActiveCard == 35)
         {
@@ -417,6 +449,7 @@ public class PlayerDatabase_0 : UnityEngine.MonoBehaviour
             Global.overall = 64;
             UnityEngine.PlayerPrefs.SetInt("overall", Global.overall);
         }
+        else England34_card.SetActive(false);
 
         if (ActiveCard == 36)
         {
@@ -424,6 +457,7 @@ public class PlayerDatabase_0 : UnityEngine.MonoBehaviour
             Global.overall = 70;
             UnityEngine.PlayerPrefs.SetInt("overall", Global.overall);
         }
+        else England35_card.SetActive(false);
 
         if (ActiveCard == 37)
         {
@@ -431,6 +465,7 @@ public class PlayerDatabase_0 : UnityEngine.MonoBehaviour
             Global.overall = 72;
             UnityEngine.PlayerPrefs.SetInt("overall", Global.overall);
         }
+        else England36_card.SetActive(false);
 
         if (ActiveCard == 38)
         {
@@ -438,6 +473,7 @@ public class PlayerDatabase_0 : UnityEngine.MonoBehaviour
             Global.overall = 73;
             UnityEngine.PlayerPrefs.SetInt("overall", Global.overall);
         }
+        else England37_card.SetActive(false);
 
         if (ActiveCard == 39)
         {
@@ -445,6 +481,7 @@ public class PlayerDatabase_0 : UnityEngine.MonoBehaviour
             Global.overall = 80;
             UnityEngine.PlayerPrefs.SetInt("overall", Global.overall);
         }
+        else England38_card.SetActive(false);
 
         if (ActiveCard == 40)
         {
@@ -452,6 +489,7 @@ public class PlayerDatabase_0 : UnityEngine.MonoBehaviour
             Global.overall = 86;
             UnityEngine.PlayerPrefs.SetInt("overall", Global.overall);
         }
+        else England39_card.SetActive(false);
 
         if (ActiveCard == 41)
         {
@@ -459,6 +497,7 @@ public class PlayerDatabase_0 : UnityEngine.MonoBehaviour
             Global.overall = 59;
             UnityEngine.PlayerPrefs.SetInt("overall", Global.overall);
         }
+        else Portugal40_card.SetActive(false);
 
         if (ActiveCard == 42)
         {
@@ -466,6 +505,7 @@ public class PlayerDatabase_0 : UnityEngine.MonoBehaviour
             Global.overall = 62;
             UnityEngine.PlayerPrefs.SetInt("overall", Global.overall);
         }
+        else Portugal41_card.SetActive(false);
 
         if (ActiveCard == 43)
         {
@@ -473,6 +513,7 @@ public class PlayerDatabase_0 : UnityEngine.MonoBehaviour
             Global.overall = 69;
             UnityEngine.PlayerPrefs.SetInt("overall", Global.overall);
         }
+        else Portugal42_card.SetActive(false);
 
         if (ActiveCard == 44)
         {
@@ -480,6 +521,7 @@ public class PlayerDatabase_0 : UnityEngine.MonoBehaviour
             Global.overall = 72;
             UnityEngine.PlayerPrefs.SetInt("overall", Global.overall);
         }
+        else Portugal43_card.SetActive(false);
 
         if (ActiveCard == 45)
         {
@@ -487,6 +529,7 @@ public class PlayerDatabase_0 : UnityEngine.MonoBehaviour
             Global.overall = 74;
             UnityEngine.PlayerPrefs.SetInt("overall", Global.overall);
         }
+        else Portugal44_card.SetActive(false);
 
         if (ActiveCard == 46)
         {
@@ -494,6 +537,7 @@ public class PlayerDatabase_0 : UnityEngine.MonoBehaviour
             Global.overall = 75;
             UnityEngine.PlayerPrefs.SetInt("overall", Global.overall);
         }
+        else Portugal45_card.SetActive(false);
 
         if (ActiveCard == 47)
         {
@@ -501,6 +545,7 @@ public class PlayerDatabase_0 : UnityEngine.MonoBehaviour
             Global.overall = 83;
             UnityEngine.PlayerPrefs.SetInt("overall", Global.overall);
         }
+        else Portugal46_card.SetActive(false);
 
         if (ActiveCard == 48)
         {
@@ -508,6 +553,7 @@ public class PlayerDatabase_0 : UnityEngine.MonoBehaviour
             Global.overall = 94;
             UnityEngine.PlayerPrefs.SetInt("overall", Global.overall);
         }
+        else Portugal47_card.SetActive(false);
 
         if (ActiveCard == 49)
         {
@@ -515,6 +561,7 @@ public class PlayerDatabase_0 : UnityEngine.MonoBehaviour
             Global.overall = 53;
             UnityEngine.PlayerPrefs.SetInt("overall", Global.overall);
         }
+        else Italy48_card.SetActive(false);
 
         if (ActiveCard == 50)
         {
@@ -522,6 +569,7 @@ public class PlayerDatabase_0 : UnityEngine.MonoBehaviour
             Global.overall = 60;
             UnityEngine.PlayerPrefs.SetInt("overall", Global.overall);
         }
+        else Italy49_card.SetActive(false);
 
         if (ActiveCard == 51)
         {
@@ -529,6 +577,7 @@ public class PlayerDatabase_0 : UnityEngine.MonoBehaviour
             Global.overall = 69;
             UnityEngine.PlayerPrefs.SetInt("overall", Global.overall);
         }
+        else Italy50_card.SetActive(false);
 
         if (ActiveCard == 52)
         {
@@ -536,6 +585,7 @@ public class PlayerDatabase_0 : UnityEngine.MonoBehaviour
             Global.overall = 72;
             UnityEngine.PlayerPrefs.SetInt("overall", Global.overall);
         }
+        else Italy51_card.SetActive(false);
 
         if (ActiveCard == 53)
         {
@@ -543,6 +593,7 @@ public class PlayerDatabase_0 : UnityEngine.MonoBehaviour
             Global.overall = 74;
             UnityEngine.PlayerPrefs.SetInt("overall", Global.overall);
         }
+        else Italy52_card.SetActive(false);
 
         if (ActiveCard == 54)
         {
@@ -550,6 +601,7 @@ public class PlayerDatabase_0 : UnityEngine.MonoBehaviour
             Global.overall = 82;
             UnityEngine.PlayerPrefs.SetInt("overall", Global.overall);
         }
+        else Italy53_card.SetActive(false);
 
         if (ActiveCard == 55)
         {
@@ -557,6 +609,7 @@ public class PlayerDatabase_0 : UnityEngine.MonoBehaviour
             Global.overall = 85;
             UnityEngine.PlayerPrefs.SetInt("overall", Global.overall);
         }
+        else Italy54_card.SetActive(false);
 
         if (ActiveCard == 56)
         {
@@ -564,6 +617,7 @@ public class PlayerDatabase_0 : UnityEngine.MonoBehaviour
             Global.overall = 89;
             UnityEngine.PlayerPrefs.SetInt("overall", Global.overall);
         }
+        else Italy55_card.SetActive(false);
 
         if (ActiveCard == 57)
         {
@@ -571,6 +625,7 @@ public class PlayerDatabase_0 : UnityEngine.MonoBehaviour
             Global.overall = 57;
             UnityEngine.PlayerPrefs.SetInt("overall", Global.overall);
         }
+        else Netherlands56_card.SetActive(false);
 
         if (ActiveCard == 58)
         {
@@ -578,6 +633,7 @@ public class PlayerDatabase_0 : UnityEngine.MonoBehaviour
             Global.overall = 59;
             UnityEngine.PlayerPrefs.SetInt("overall", Global.overall);
         }
+        else Netherlands57_card.SetActive(false);
 
         if (ActiveCard == 59)
         {
@@ -585,6 +641,7 @@ public class PlayerDatabase_0 : UnityEngine.MonoBehaviour
             Global.overall = 68;
             UnityEngine.PlayerPrefs.SetInt("overall", Global.overall);
         }
+        else Netherlands58_card.SetActive(false);
 
         if (ActiveCard == 60)
         {
@@ -592,6 +649,7 @@ public class PlayerDatabase_0 : UnityEngine.MonoBehaviour
             Global.overall = 69;
             UnityEngine.PlayerPrefs.SetInt("overall", Global.overall);
         }
+        else Netherlands59_card.SetActive(false);
 
         if (ActiveCard == 61)
         {
@@ -599,6 +657,7 @@ public class PlayerDatabase_0 : UnityEngine.MonoBehaviour
             Global.overall = 73;
             UnityEngine.PlayerPrefs.SetInt("overall", Global.overall);
         }
+        else Netherlands60_card.SetActive(false);
 
         if (ActiveCard == 62)
         {
@@ -606,6 +665,7 @@ public class PlayerDatabase_0 : UnityEngine.MonoBehaviour
             Global.overall = 80;
             UnityEngine.PlayerPrefs.SetInt("overall", Global.overall);
         }
+        else Netherlands61_card.SetActive(false);
 
         if (ActiveCard == 63)
         {
@@ -613,6 +673,7 @@ public class PlayerDatabase_0 : UnityEngine.MonoBehaviour
             Global.overall = 84;
             UnityEngine.PlayerPrefs.SetInt("overall", Global.overall);
         }
+        else Netherlands62_card.SetActive(false);
 
         if (ActiveCard == 64)
         {
@@ -620,6 +681,7 @@ public class PlayerDatabase_0 : UnityEngine.MonoBehaviour
             Global.overall = 88;
             UnityEngine.PlayerPrefs.SetInt("overall", Global.overall);
         }
+        else Netherlands63_card.SetActive(false);
 
         if (ActiveCard == 65)
         {
@@ -627,6 +689,7 @@ public class PlayerDatabase_0 : UnityEngine.MonoBehaviour
             Global.overall = 55;
             UnityEngine.PlayerPrefs.SetInt("overall", Global.overall);
         }
+        else Belgium64_card.SetActive(false);
 
         if (ActiveCard == 66)
         {
@@ -634,6 +697,7 @@ public class PlayerDatabase_0 : UnityEngine.MonoBehaviour
             Global.overall = 58;
             UnityEngine.PlayerPrefs.SetInt("overall", Global.overall);
         }
+        else Belgium65_card.SetActive(false);
 
         if (ActiveCard == 67)
         {
@@ -641,6 +705,7 @@ public class PlayerDatabase_0 : UnityEngine.MonoBehaviour
             Global.overall = 68;
             UnityEngine.PlayerPrefs.SetInt("overall", Global.overall);
         }
+        else Belgium66_card.SetActive(false);
 
         if (ActiveCard == 68)
         {
@@ -648,6 +713,7 @@ public class PlayerDatabase_0 : UnityEngine.MonoBehaviour
             Global.overall = 71;
             UnityEngine.PlayerPrefs.SetInt("overall", Global.overall);
         }
+        else Belgium67_card.SetActive(false);
 
         if (ActiveCard == 69)
         {
@@ -655,6 +721,7 @@ public class PlayerDatabase_0 : UnityEngine.MonoBehaviour
             Global.overall = 73;
             UnityEngine.PlayerPrefs.SetInt("overall", Global.overall);
         }
+        else Belgium68_card.SetActive(false);
 
         if (ActiveCard == 70)
         {
@@ -662,6 +729,7 @@ public class PlayerDatabase_0 : UnityEngine.MonoBehaviour
             Global.overall = 81;
             UnityEngine.PlayerPrefs.SetInt("overall", Global.overall);
         }
+        else Belgium69_card.SetActive(false);
 
         if (ActiveCard == 71)
         {
@@ -669,6 +737,7 @@ public class PlayerDatabase_0 : UnityEngine.MonoBehaviour
             Global.overall = 86;
             UnityEngine.PlayerPrefs.SetInt("overall", Global.overall);
         }
+        else Belgium70_card.SetActive(false);
 
         if (ActiveCard == 72)
         {
@@ -676,6 +745,7 @@ public class PlayerDatabase_0 : UnityEngine.MonoBehaviour
             Global.overall = 89;
             UnityEngine.PlayerPrefs.SetInt("overall", Global.overall);
         }
+        else Belgium71_card.SetActive(false);
 
         if (ActiveCard == 73)
         {
@@ -683,6 +753,7 @@ public class PlayerDatabase_0 : UnityEngine.MonoBehaviour
             Global.overall = 54;
             UnityEngine.PlayerPrefs.SetInt("overall", Global.overall);
         }
+        else Brazil72_card.SetActive(false);
 
         if (ActiveCard == 74)
         {
@@ -690,6 +761,7 @@ public class PlayerDatabase_0 : UnityEngine.MonoBehaviour
             Global.overall = 56;
             UnityEngine.PlayerPrefs.SetInt("overall", Global.overall);
         }
+        else Brazil73_card.SetActive(false);
 
         if (ActiveCard == 75)
         {
@@ -697,6 +769,7 @@ public class PlayerDatabase_0 : UnityEngine.MonoBehaviour
             Global.overall = 70;
             UnityEngine.PlayerPrefs.SetInt("overall", Global.overall);
         }
+        else Brazil74_card.SetActive(false);
 
         if (ActiveCard == 76)
         {
@@ -704,6 +777,7 @@ public class PlayerDatabase_0 : UnityEngine.MonoBehaviour
             Global.overall = 73;
             UnityEngine.PlayerPrefs.SetInt("overall", Global.overall);
         }
+        else Brazil75_card.SetActive(false);
 
         if (ActiveCard == 77)
         {
@@ -711,6 +785,7 @@ public class PlayerDatabase_0 : UnityEngine.MonoBehaviour
             Global.overall = 74;
             UnityEngine.PlayerPrefs.SetInt("overall", Global.overall);
         }
+        else Brazil76_card.SetActive(false);
 
         if (ActiveCard == 78)
         {
@@ -718,6 +793,7 @@ public class PlayerDatabase_0 : UnityEngine.MonoBehaviour
             Global.overall = 82;
             UnityEngine.PlayerPrefs.SetInt("overall", Global.overall);
         }
+        else Brazil77_card.SetActive(false);
 
         if (ActiveCard == 79)
         {
@@ -725,6 +801,7 @@ public class PlayerDatabase_0 : UnityEngine.MonoBehaviour
             Global.overall = 85;
             UnityEngine.PlayerPrefs.SetInt("overall", Global.overall);
         }
+        else Brazil78_card.SetActive(false);
 
         if (ActiveCard == 80)
         {
@@ -732,6 +809,7 @@ public class PlayerDatabase_0 : UnityEngine.MonoBehaviour
             Global.overall = 92;
             UnityEngine.PlayerPrefs.SetInt("overall", Global.overall);
         }
+        else Brazil79_card.SetActive(false);
 
         if (ActiveCard == 81)
         {
@@ -739,6 +817,7 @@ public class PlayerDatabase_0 : UnityEngine.MonoBehaviour
             Global.overall = 51;
             UnityEngine.PlayerPrefs.SetInt("overall", Global.overall);
         }
+        else France80_card.SetActive(false);
 
         if (ActiveCard == 82)
         {
@@ -746,6 +825,7 @@ public class PlayerDatabase_0 : UnityEngine.MonoBehaviour
             Global.overall = 54;
             UnityEngine.PlayerPrefs.SetInt("overall", Global.overall);
         }
+        else France81_card.SetActive(false);
 
         if (ActiveCard == 83)
         {
@@ -753,6 +833,7 @@ public class PlayerDatabase_0 : UnityEngine.MonoBehaviour
             Global.overall = 66;
             UnityEngine.PlayerPrefs.SetInt("overall", Global.overall);
         }
+        else France82_card.SetActive(false);
 
         if (ActiveCard == 84)
         {
@@ -760,6 +841,7 @@ public class PlayerDatabase_0 : UnityEngine.MonoBehaviour
             Global.overall = 70;
             UnityEngine.PlayerPrefs.SetInt("overall", Global.overall);
         }
+        else France83_card.SetActive(false);
 
         if (ActiveCard == 85)
         {
@@ -767,6 +849,7 @@ public class PlayerDatabase_0 : UnityEngine.MonoBehaviour
             Global.overall = 71;
             UnityEngine.PlayerPrefs.SetInt("overall", Global.overall);
         }
+        else France84_card.SetActive(false);
 
         if (ActiveCard == 86)
         {
@@ -774,6 +857,7 @@ public class PlayerDatabase_0 : UnityEngine.MonoBehaviour
             Global.overall = 80;
             UnityEngine.PlayerPrefs.SetInt("overall", Global.overall);
         }
+        else France85_card.SetActive(false);
 
         if (ActiveCard == 87)
         {
@@ -781,6 +865,7 @@ public class PlayerDatabase_0 : UnityEngine.MonoBehaviour
             Global.overall = 86;
             UnityEngine.PlayerPrefs.SetInt("overall", Global.overall);
         }
+        else France86_card.SetActive(false);
 
         if (ActiveCard == 88)
         {
@@ -788,6 +873,7 @@ public class PlayerDatabase_0 : UnityEngine.MonoBehaviour
             Global.overall = 88;
             UnityEngine.PlayerPrefs.SetInt("overall", Global.overall);
         }
+        else France87_card.SetActive(false);
 
         if (ActiveCard == 89)
         {
@@ -795,6 +881,7 @@ public class PlayerDatabase_0 : UnityEngine.MonoBehaviour
             Global.overall = 52;
             UnityEngine.PlayerPrefs.SetInt("overall", Global.overall);
         }
+        else Colombia88_card.SetActive(false);
 
         if (ActiveCard == 90)
         {
@@ -802,6 +889,7 @@ public class PlayerDatabase_0 : UnityEngine.MonoBehaviour
             Global.overall = 56;
             UnityEngine.PlayerPrefs.SetInt("overall", Global.overall);
         }
+        else Colombia89_card.SetActive(false);
 
         if (ActiveCard == 91)
         {
@@ -809,6 +897,7 @@ public class PlayerDatabase_0 : UnityEngine.MonoBehaviour
             Global.overall = 65;
             UnityEngine.PlayerPrefs.SetInt("overall", Global.overall);
         }
+        else Colombia90_card.SetActive(false);
 
         if (ActiveCard == 92)
         {
@@ -816,6 +905,7 @@ public class PlayerDatabase_0 : UnityEngine.MonoBehaviour
             Global.overall = 68;
             UnityEngine.PlayerPrefs.SetInt("overall", Global.overall);
         }
+        else Colombia91_card.SetActive(false);
 
         if (ActiveCard == 93)
         {
@@ -823,6 +913,7 @@ public class PlayerDatabase_0 : UnityEngine.MonoBehaviour
             Global.overall = 71;
             UnityEngine.PlayerPrefs.SetInt("overall", Global.overall);
         }
+        else Colombia92_card.SetActive(false);
 
         if (ActiveCard == 94)
         {
@@ -830,6 +921,7 @@ public class PlayerDatabase_0 : UnityEngine.MonoBehaviour
             Global.overall = 78;
             UnityEngine.PlayerPrefs.SetInt("overall", Global.overall);
         }
+        else Colombia93_card.SetActive(false);
 
         if (ActiveCard == 95)
         {
@@ -837,6 +929,7 @@ public class PlayerDatabase_0 : UnityEngine.MonoBehaviour
             Global.overall = 82;
             UnityEngine.PlayerPrefs.SetInt("overall", Global.overall);
         }
+        else Colombia94_card.SetActive(false);
 
         if (ActiveCard == 96)
         {
@@ -844,6 +937,7 @@ public class PlayerDatabase_0 : UnityEngine.MonoBehaviour
             Global.overall = 86;
             UnityEngine.PlayerPrefs.SetInt("overall", Global.overall);
         }
+        else Colombia95_card.SetActive(false);
 
         // 31000 to 31006 all give 88; changing one custom card's rating means editing only its own
         // block.
@@ -853,6 +947,7 @@ public class PlayerDatabase_0 : UnityEngine.MonoBehaviour
             Global.overall = 88;
             UnityEngine.PlayerPrefs.SetInt("overall", Global.overall);
         }
+        else OwnCard_31000_card.SetActive(false);
 
         if (ActiveCard == 31001)
         {
@@ -860,6 +955,7 @@ public class PlayerDatabase_0 : UnityEngine.MonoBehaviour
             Global.overall = 88;
             UnityEngine.PlayerPrefs.SetInt("overall", Global.overall);
         }
+        else OwnCard_31001_card.SetActive(false);
 
         if (ActiveCard == 31002)
         {
@@ -867,6 +963,7 @@ public class PlayerDatabase_0 : UnityEngine.MonoBehaviour
             Global.overall = 88;
             UnityEngine.PlayerPrefs.SetInt("overall", Global.overall);
         }
+        else OwnCard_31002_card.SetActive(false);
 
         if (ActiveCard == 31003)
         {
@@ -874,6 +971,7 @@ public class PlayerDatabase_0 : UnityEngine.MonoBehaviour
             Global.overall = 88;
             UnityEngine.PlayerPrefs.SetInt("overall", Global.overall);
         }
+        else OwnCard_31003_card.SetActive(false);
 
         if (ActiveCard == 31004)
         {
@@ -881,6 +979,7 @@ public class PlayerDatabase_0 : UnityEngine.MonoBehaviour
             Global.overall = 88;
             UnityEngine.PlayerPrefs.SetInt("overall", Global.overall);
         }
+        else OwnCard_31004_card.SetActive(false);
 
         if (ActiveCard == 31005)
         {
@@ -888,6 +987,7 @@ public class PlayerDatabase_0 : UnityEngine.MonoBehaviour
             Global.overall = 88;
             UnityEngine.PlayerPrefs.SetInt("overall", Global.overall);
         }
+        else OwnCard_31005_card.SetActive(false);
 
         if (ActiveCard == 31006)
         {
@@ -895,6 +995,7 @@ public class PlayerDatabase_0 : UnityEngine.MonoBehaviour
             Global.overall = 88;
             UnityEngine.PlayerPrefs.SetInt("overall", Global.overall);
         }
+        else OwnCard_31006_card.SetActive(false);
     }
 
     /// <summary>

@@ -2,8 +2,8 @@ using System;
 
 /// <summary>
 /// Companion to PlayerDatabase_0 for icon cards with ids 9000 to 9008, sharing its static
-/// ActiveCard. It has no empty-slot handling, so id 0 and national-team ids leave every icon card
-/// and the stored rating untouched here.
+/// ActiveCard. It has no empty-slot handling, so id 0 and national-team ids hide every icon card
+/// and leave the stored rating untouched here.
 /// </summary>
 [Serializable()]
 public class PlayerDatabase_Icons : UnityEngine.MonoBehaviour
@@ -42,6 +42,7 @@ public class PlayerDatabase_Icons : UnityEngine.MonoBehaviour
             Global.overall = 96;
             UnityEngine.PlayerPrefs.SetInt("overall", Global.overall);
         }
+        else Icon9000_card.SetActive(false);
 
         if (PlayerDatabase_0.ActiveCard == 9001)
         {
@@ -49,6 +50,7 @@ public class PlayerDatabase_Icons : UnityEngine.MonoBehaviour
             Global.overall = 98;
             UnityEngine.PlayerPrefs.SetInt("overall", Global.overall);
         }
+        else Icon9001_card.SetActive(false);
 
         if (PlayerDatabase_0.ActiveCard == 9002)
         {
@@ -56,6 +58,7 @@ public class PlayerDatabase_Icons : UnityEngine.MonoBehaviour
             Global.overall = 97;
             UnityEngine.PlayerPrefs.SetInt("overall", Global.overall);
         }
+        else Icon9002_card.SetActive(false);
 
         if (PlayerDatabase_0.ActiveCard == 9003)
         {
@@ -63,6 +66,7 @@ public class PlayerDatabase_Icons : UnityEngine.MonoBehaviour
             Global.overall = 92;
             UnityEngine.PlayerPrefs.SetInt("overall", Global.overall);
         }
+        else Icon9003_card.SetActive(false);
 
         if (PlayerDatabase_0.ActiveCard == 9004)
         {
@@ -70,6 +74,7 @@ public class PlayerDatabase_Icons : UnityEngine.MonoBehaviour
             Global.overall = 94;
             UnityEngine.PlayerPrefs.SetInt("overall", Global.overall);
         }
+        else Icon9004_card.SetActive(false);
 
         if (PlayerDatabase_0.ActiveCard == 9005)
         {
@@ -77,6 +82,7 @@ public class PlayerDatabase_Icons : UnityEngine.MonoBehaviour
             Global.overall = 85;
             UnityEngine.PlayerPrefs.SetInt("overall", Global.overall);
         }
+        else Icon9005_card.SetActive(false);
 
         if (PlayerDatabase_0.ActiveCard == 9006)
         {
@@ -84,6 +90,7 @@ public class PlayerDatabase_Icons : UnityEngine.MonoBehaviour
             Global.overall = 88;
             UnityEngine.PlayerPrefs.SetInt("overall", Global.overall);
         }
+        else Icon9006_card.SetActive(false);
 
         if (PlayerDatabase_0.ActiveCard == 9007)
         {
@@ -91,6 +98,7 @@ public class PlayerDatabase_Icons : UnityEngine.MonoBehaviour
             Global.overall = 87;
             UnityEngine.PlayerPrefs.SetInt("overall", Global.overall);
         }
+        else Icon9007_card.SetActive(false);
 
         if (PlayerDatabase_0.ActiveCard == 9008)
         {
@@ -98,6 +106,7 @@ public class PlayerDatabase_Icons : UnityEngine.MonoBehaviour
             Global.overall = 86;
             UnityEngine.PlayerPrefs.SetInt("overall", Global.overall);
         }
+        else Icon9008_card.SetActive(false);
     }
 
     public virtual void Main()

@@ -41,14 +41,14 @@ public class Rank_System : UnityEngine.MonoBehaviour
 	
 	public virtual void Start ()
 	{
-		Rank_System.experience = UnityEngine.PlayerPrefs.GetInt("experience");
+		Rank_System.experience = UnityEngine.PlayerPrefs.GetInt("experience", Rank_System.experience);
 	}
 	
 	public virtual void Update ()
 	{
 		this.experience_int.text = Boo.Lang.Runtime.RuntimeServices.op_Addition(string.Empty, Rank_System.experience);
-		Rank_System.experience = UnityEngine.PlayerPrefs.GetInt("experience");
-		if (Rank_System.experience >= 0 && Rank_System.experience <= 1500)
+		Rank_System.experience = UnityEngine.PlayerPrefs.GetInt("experience", Rank_System.experience);
+		if (Rank_System.experience >= 0 && Rank_System.experience < 1500)
 		{
 			this.unranked_1_Object.SetActive(true);
 		}
@@ -56,7 +56,7 @@ public class Rank_System : UnityEngine.MonoBehaviour
 		{
 			this.unranked_1_Object.SetActive(false);
 		}
-		if (Rank_System.experience >= 1500 && Rank_System.experience <= 3000)
+		if (Rank_System.experience >= 1500 && Rank_System.experience < 3000)
 		{
 			this.bronze_3_Object.SetActive(true);
 		}
@@ -64,7 +64,7 @@ public class Rank_System : UnityEngine.MonoBehaviour
 		{
 			this.bronze_3_Object.SetActive(false);
 		}
-		if (Rank_System.experience >= 3000 && Rank_System.experience <= 4000)
+		if (Rank_System.experience >= 3000 && Rank_System.experience < 4000)
 		{
 			this.bronze_2_Object.SetActive(true);
 		}
@@ -72,7 +72,7 @@ public class Rank_System : UnityEngine.MonoBehaviour
 		{
 			this.bronze_2_Object.SetActive(false);
 		}
-		if (Rank_System.experience >= 4000 && Rank_System.experience <= 5000)
+		if (Rank_System.experience >= 4000 && Rank_System.experience < 5000)
 		{
 			this.bronze_1_Object.SetActive(true);
 		}
@@ -80,7 +80,7 @@ public class Rank_System : UnityEngine.MonoBehaviour
 		{
 			this.bronze_1_Object.SetActive(false);
 		}
-		if (Rank_System.experience >= 5000 && Rank_System.experience <= 7000)
+		if (Rank_System.experience >= 5000 && Rank_System.experience < 7000)
 		{
 			this.silver_3_Object.SetActive(true);
 		}
@@ -88,7 +88,7 @@ public class Rank_System : UnityEngine.MonoBehaviour
 		{
 			this.silver_3_Object.SetActive(false);
 		}
-		if (Rank_System.experience >= 7000 && Rank_System.experience <= 9000)
+		if (Rank_System.experience >= 7000 && Rank_System.experience < 9000)
 		{
 			this.silver_2_Object.SetActive(true);
 		}
@@ -96,7 +96,7 @@ public class Rank_System : UnityEngine.MonoBehaviour
 		{
 			this.silver_2_Object.SetActive(false);
 		}
-		if (Rank_System.experience >= 9000 && Rank_System.experience <= 10000)
+		if (Rank_System.experience >= 9000 && Rank_System.experience < 10000)
 		{
 			this.silver_1_Object.SetActive(true);
 		}
@@ -104,7 +104,7 @@ public class Rank_System : UnityEngine.MonoBehaviour
 		{
 			this.silver_1_Object.SetActive(false);
 		}
-		if (Rank_System.experience >= 10000 && Rank_System.experience <= 12000)
+		if (Rank_System.experience >= 10000 && Rank_System.experience < 12000)
 		{
 			this.gold_3_Object.SetActive(true);
 		}
@@ -112,7 +112,7 @@ public class Rank_System : UnityEngine.MonoBehaviour
 		{
 			this.gold_3_Object.SetActive(false);
 		}
-		if (Rank_System.experience >= 12000 && Rank_System.experience <= 14000)
+		if (Rank_System.experience >= 12000 && Rank_System.experience < 14000)
 		{
 			this.gold_2_Object.SetActive(true);
 		}
@@ -120,7 +120,7 @@ public class Rank_System : UnityEngine.MonoBehaviour
 		{
 			this.gold_2_Object.SetActive(false);
 		}
-		if (Rank_System.experience >= 14000 && Rank_System.experience <= 25000)
+		if (Rank_System.experience >= 14000 && Rank_System.experience < 25000)
 		{
 			this.gold_1_Object.SetActive(true);
 		}
@@ -128,7 +128,7 @@ public class Rank_System : UnityEngine.MonoBehaviour
 		{
 			this.gold_1_Object.SetActive(false);
 		}
-		if (Rank_System.experience >= 25000 && Rank_System.experience <= 30000)
+		if (Rank_System.experience >= 25000 && Rank_System.experience < 30000)
 		{
 			this.elite_3_Object.SetActive(true);
 		}
@@ -136,7 +136,7 @@ public class Rank_System : UnityEngine.MonoBehaviour
 		{
 			this.elite_3_Object.SetActive(false);
 		}
-		if (Rank_System.experience >= 30000 && Rank_System.experience <= 45000)
+		if (Rank_System.experience >= 30000 && Rank_System.experience < 45000)
 		{
 			this.elite_2_Object.SetActive(true);
 		}
@@ -144,7 +144,7 @@ public class Rank_System : UnityEngine.MonoBehaviour
 		{
 			this.elite_2_Object.SetActive(false);
 		}
-		if (Rank_System.experience >= 45000 && Rank_System.experience <= 100000)
+		if (Rank_System.experience >= 45000 && Rank_System.experience < 100000)
 		{
 			this.elite_1_Object.SetActive(true);
 		}

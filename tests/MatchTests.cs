@@ -99,12 +99,12 @@ public class MatchTests
     }
 
     [Fact]
-    public void Rank_BandEdgesBelongToBothBands()
+    public void Rank_BandEdgesBelongToTheHigherBand()
     {
         Assert.Equal(new[] { "unranked_1_Object" }, Badges(1499));
-        Assert.Equal(new[] { "unranked_1_Object", "bronze_3_Object" }, Badges(1500));
+        Assert.Equal(new[] { "bronze_3_Object" }, Badges(1500));
         Assert.Equal(new[] { "bronze_3_Object" }, Badges(1501));
-        Assert.Equal(new[] { "elite_1_Object", "top_1_Object" }, Badges(100000));
+        Assert.Equal(new[] { "top_1_Object" }, Badges(100000));
     }
 
     static string[] Badges(int experience)

@@ -1,3 +1,4 @@
+using System.Globalization;
 using Xunit;
 
 public class MenuTests
@@ -32,7 +33,7 @@ public class MenuTests
             "Admin.AddOwnCard_Zidane", "Admin.AddPack_Talrelor", "Admin.AddFUTExpierience_1000", "Admin.Remove_Admin");
         Assert.Equal(1500, Play.Pref("coins"));
         Assert.Equal(40, Play.Pref("futpoints"));
-        Assert.Equal(1000, Play.Pref("experience"));
+        Assert.Equal(2000, Play.Pref("experience"));
         Assert.Equal(0, Play.Pref("Admin"));
         foreach (var (key, shown) in new[] { ("Talrelor_1", "OwnCard_Talrelor_1"), ("Zidane_0", "OwnCard_Zidane_0"), ("Pack_Talrelor_0", "Pack_Talrelor_0_Object") })
         {
@@ -129,6 +130,16 @@ public class MenuTests
 
         play = new Play().Run("set AutoUpdater.dropBoxLatestVersionTXT " + VersionServer.Url + "9.0", "set AutoUpdater.thisVersionFloat 9", "wait 0");
         Assert.False(play.On("AutoUpdater.OutdatedVersionAlert"));
+
+        // A device whose locale writes decimals with a comma still reads the dot in the version text.
+        var culture = CultureInfo.CurrentCulture;
+        CultureInfo.CurrentCulture = new CultureInfo("de-DE");
+        try
+        {
+            play = new Play().Run("set AutoUpdater.dropBoxLatestVersionTXT " + VersionServer.Url + "1.01", "wait 0");
+            Assert.False(play.On("AutoUpdater.OutdatedVersionAlert"));
+        }
+        finally { CultureInfo.CurrentCulture = culture; }
     }
 
     [Fact]

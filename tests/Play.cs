@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.IO;
+using System.Linq;
 using System.Net;
 using System.Net.Sockets;
 using System.Reflection;
@@ -26,17 +27,15 @@ public sealed class Play
     {
         SaveFile = saveFile ?? Path.Combine(Path.GetTempPath(), "playerprefs-tests.txt");
         if (saveFile == null) File.WriteAllText(SaveFile, save.Replace(' ', '\n'));
-        foreach (var type in typeof(Global).Assembly.GetTypes())
-        {
-            foreach (var field in type.GetFields(BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic))
-            {
-                if (!field.IsLiteral && !field.IsInitOnly) field.SetValue(null, field.FieldType.IsValueType ? Activator.CreateInstance(field.FieldType) : null);
-            }
-            type.TypeInitializer?.Invoke(null, null);
-        }
+        foreach (var (field, value) in Initial) field.SetValue(null, value);
         Scene = new Scene(SaveFile);
         Run("set AutoUpdater.dropBoxLatestVersionTXT " + VersionServer.Url + "1.0");
     }
+
+    /// <summary>Each static of the game as its class initializer left it, read before any test changes it.</summary>
+    static readonly List<(FieldInfo, object)> Initial = typeof(Global).Assembly.GetTypes()
+        .SelectMany(type => type.GetFields(BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic))
+        .Where(field => !field.IsLiteral && !field.IsInitOnly).Select(field => (field, field.GetValue(null))).ToList();
 
     public Play Run(params string[] lines)
     {

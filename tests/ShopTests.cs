@@ -56,14 +56,20 @@ public class ShopTests
         var play = new Play().Run("wait 0");
         Assert.True(play.On("PlayerDatabase_0.Empty_card"));
 
-        play.Run("Icon_9001.Select");
+        play.Run("Icon_9000.Select", "Icon_9001.Select");
         Assert.False(play.On("PlayerDatabase_0.Empty_card"));
+        Assert.False(play.On("PlayerDatabase_Icons.Icon9000_card"));
         Assert.True(play.On("PlayerDatabase_Icons.Icon9001_card"));
         Assert.Equal(98, Play.Pref("overall"));
 
         play.Run("OwnCard_31000.Select");
+        Assert.False(play.On("PlayerDatabase_Icons.Icon9001_card"));
         Assert.True(play.On("PlayerDatabase_0.OwnCard_31000_card"));
         Assert.Equal(88, Global.overall);
+
+        play.Run("OwnCard_31001.Select");
+        Assert.False(play.On("PlayerDatabase_0.OwnCard_31000_card"));
+        Assert.True(play.On("PlayerDatabase_0.OwnCard_31001_card"));
     }
 
     [Fact]

@@ -25,7 +25,12 @@ namespace UnityEngine
 
         public static int GetInt(string key)
         {
-            return values.TryGetValue(key, out int value) ? value : 0;
+            return GetInt(key, 0);
+        }
+
+        public static int GetInt(string key, int defaultValue)
+        {
+            return values.TryGetValue(key, out int value) ? value : defaultValue;
         }
 
         public static void SetInt(string key, int value)
