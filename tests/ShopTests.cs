@@ -133,39 +133,24 @@ public class ShopTests
         Assert.Equal(0, Play.Pref("futpoints"));
     }
 
-    [Fact]
-    public void FreePack_GetShowsIt_OpenSpendsItAndShowsTheCard_RemoveDropsIt()
+    [Theory]
+    [InlineData("FreePack_0", "freepack_0", "germany_11")]
+    [InlineData("FUTChampions_0", "FUTChampions_0", "totw_9")]
+    public void FreeAndFUTChampionsPacks_GetShowsIt_OpenSpendsItAndShowsTheCard_RemoveDropsIt(string pack, string key, string card)
     {
-        var play = new Play().Run("FreePack_0.Get");
-        Assert.True(play.On("FreePack_0.freepack_0_Object"));
-        Assert.Equal(1, Play.Pref("freepack_0"));
+        var play = new Play().Run(pack + ".Get");
+        Assert.True(play.On(pack + "." + key + "_Object"));
+        Assert.Equal(1, Play.Pref(key));
 
-        play.Run("set FreePack_0.Own_RandomNumber true", "set FreePack_0.RandomNumbers 9", "FreePack_0.Open");
-        Assert.True(play.On("FreePack_0.germany_11"));
-        Assert.True(play.On("FreePack_0.germany_11_Add"));
-        Assert.False(play.On("FreePack_0.freepack_0_Object"));
-        Assert.Equal(0, Play.Pref("freepack_0"));
+        play.Run("set " + pack + ".Own_RandomNumber true", "set " + pack + ".RandomNumbers 9", pack + ".Open");
+        Assert.True(play.On(pack + "." + card));
+        Assert.True(play.On(pack + "." + card + "_Add"));
+        Assert.False(play.On(pack + "." + key + "_Object"));
+        Assert.Equal(0, Play.Pref(key));
 
-        play.Run("FreePack_0.Get", "FreePack_0.Remove");
-        Assert.False(play.On("FreePack_0.freepack_0_Object"));
-        Assert.Equal(0, Play.Pref("freepack_0"));
-    }
-
-    [Fact]
-    public void FUTChampionsPack_GetShowsIt_OpenSpendsItAndShowsTheCard_RemoveDropsIt()
-    {
-        var play = new Play().Run("FUTChampions_0.Get");
-        Assert.True(play.On("FUTChampions_0.FUTChampions_0_Object"));
-        Assert.Equal(1, Play.Pref("FUTChampions_0"));
-
-        play.Run("set FUTChampions_0.Own_RandomNumber true", "set FUTChampions_0.RandomNumbers 9", "FUTChampions_0.Open");
-        Assert.True(play.On("FUTChampions_0.totw_9"));
-        Assert.True(play.On("FUTChampions_0.totw_9_Add"));
-        Assert.False(play.On("FUTChampions_0.FUTChampions_0_Object"));
-
-        play.Run("FUTChampions_0.Get", "FUTChampions_0.Remove");
-        Assert.False(play.On("FUTChampions_0.FUTChampions_0_Object"));
-        Assert.Equal(0, Play.Pref("FUTChampions_0"));
+        play.Run(pack + ".Get", pack + ".Remove");
+        Assert.False(play.On(pack + "." + key + "_Object"));
+        Assert.Equal(0, Play.Pref(key));
     }
 
     [Theory]
